@@ -1,6 +1,6 @@
 using System.Windows;
-using BelneLia.CydaRa;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep{public class MMConSep_BlockO_Simula_ViewModel : MMTabPageViewModel{
 			public object cboFlashMethod_MultiMap

@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 using Infragistics.Windows;
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep

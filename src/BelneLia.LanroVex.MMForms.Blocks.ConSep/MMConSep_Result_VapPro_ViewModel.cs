@@ -1,4 +1,4 @@
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep{public class MMConSep_Result_VapPro_ViewModel : MMTabPageViewModel{
 			public object MMLBUText1_var1

@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Runtime.InteropServices;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.CydaRa;
+using BelneLia.AspenCxs;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 {

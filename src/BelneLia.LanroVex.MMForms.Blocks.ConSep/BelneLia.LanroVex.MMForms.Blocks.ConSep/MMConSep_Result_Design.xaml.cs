@@ -1,7 +1,7 @@
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 {
     using System.Runtime.InteropServices;
-    using BelneLia.CydaRa.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.LanroVex.MMControls;
     
     public class MMConSep_Result_Design_ViewModel : MMTabPageViewModel

@@ -1,14 +1,12 @@
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Windows;
-using Microsoft.Practices.Unity;
-using BelneLia.CydaRa;
-using BelneLia.CydaRa.CxsViewModel;
-using BelneLia.CydaRa.CxsViewModel.Runtime;
+using Unity;
+using BelneLia.AspenCxs;
+using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.LanroVex.Localization;
 using System.Windows.Controls;
-using IF = Infragistics.Windows.Controls;
 using Shapes = System.Windows.Shapes;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep

@@ -1,7 +1,7 @@
 using BelneLia.AspenCxs.CxsViewModel;
 using System.Windows.Controls;
 using System.Runtime.InteropServices;
-using Microsoft.Practices.Unity;
+using Unity;
 using BelneLia.LanroVex.MMControls;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep

@@ -1,5 +1,5 @@
 using BelneLia.AspenCxs.CxsViewModel;
-using Microsoft.Practices.Unity;
+using Unity;
 using BelneLia.LanroVex.MMControls;
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 {

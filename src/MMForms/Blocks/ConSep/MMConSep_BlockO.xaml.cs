@@ -10,9 +10,7 @@ using BelneLia.LanroVex.MMControls;
 
 using BelneLia.LanroVex.Localization;
 
-using BelneLia.AspenCxs.Common;
 
-using BelneLia.AspenCxs.UI;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep {
     [ProgIdAttribute( "MMConSep.MMConSep_BlockO" )]

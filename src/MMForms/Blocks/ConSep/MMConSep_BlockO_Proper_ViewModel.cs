@@ -4,9 +4,7 @@ using System.Windows.Controls;
 using System.Windows;
 
 
-using BelneLia.AspenCxs.UI.Runtime.Input;
 
-using BelneLia.AspenCxs.Common;
 
 using BelneLia.AspenCxs.CxsViewModel;
 
@@ -14,7 +12,6 @@ using BelneLia.LanroVex.MMControls;
 
 using BelneLia.LanroVex.Localization;
 
-using BelneLia.AspenCxs.UI;
 
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep {

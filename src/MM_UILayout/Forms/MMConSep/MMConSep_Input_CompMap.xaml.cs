@@ -2,11 +2,9 @@ using System.Windows;
 using System.Windows.Ink;
 using System.Runtime.InteropServices;
 using BelneLia.AspenCxs.CxsViewModel;
-using BelneLia.AspenCxs.CxsViewModel.Infragistics;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.LanroVex.MMForms;
 using BelneLia.LanroVex.MMForms.Blocks;
-using BelneLia.LanroVex.MMForms.Converter;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 {

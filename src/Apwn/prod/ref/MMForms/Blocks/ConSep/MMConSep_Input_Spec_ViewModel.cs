@@ -4,9 +4,7 @@ using BelneLia.AspenCxs.CxsViewModel.ViewData;
 using BelneLia.LanroVex.Localization;
 using BelneLia.LanroVex.MMControls;
 using BelneLia.LanroVex.MMControls.CompositeEvents;
-using BelneLia.LanroVex.MMControls.MMInterop;
-using BelneLia.LanroVex.MMControls.MMSupport;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
