@@ -82,8 +82,7 @@ namespace BelneLia.LanroVex.MMControls
         public object ResolveViewPropertyPath(string path, object defaultValue = null)
         {
             CxvPropertyDeclaration pd = Declarations.FirstOrDefault(declaration => declaration.Name == path.Split('.')[0]);
-            object data = pd == null ? null : GetValue(pd);
-            return data?.GetType().GetProperty(path.Substring(path.IndexOf('.') + 1))?.GetValue(data) ?? defaultValue;
+            return (pd == null ? null : SubPropertyValue(pd, path.Substring(path.IndexOf('.') + 1))) ?? defaultValue;
         }
 
         // Sets the sub-property as a user's entry would, then notifies the page of it and of what it changed.
@@ -128,12 +127,18 @@ namespace BelneLia.LanroVex.MMControls
             return row;
         }
 
+        private object SubPropertyValue(CxvPropertyDeclaration pd, string subPropertyName)
+        {
+            object data = GetValue(pd);
+            return data.GetType().GetProperty(subPropertyName)?.GetValue(data);
+        }
+
         // Notifies each declared property but the one just set whose Value differs from the last refresh.
         private void RefreshValues(CxvPropertyDeclaration setNow)
         {
             foreach (CxvPropertyDeclaration pd in Declarations)
             {
-                object value = ResolveViewPropertyPath(pd.Name + ".Value"), last;
+                object value = SubPropertyValue(pd, "Value"), last;
                 _values.TryGetValue(pd, out last);
                 _values[pd] = value;
                 if (pd != setNow && !Equals(value, last))
