@@ -113,7 +113,14 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
 
         public bool IsEntered => Binding.EnteredDataPaths.Any(IsTrue);
 
-        private bool IsTrue(string path) => CxsConverter.ValueToBoolean(Owner.ResolveViewPropertyPath(path.TrimStart('@') + ".Value")) == true;
+        // The property's value, or, where it has none of its own, whether its node holds rows.
+        private bool IsTrue(string path)
+        {
+            object value = Owner.ResolveViewPropertyPath(path.TrimStart('@') + ".Value");
+            var variable = Owner.Declarations.FirstOrDefault(declaration => declaration.Name == path.TrimStart('@'))?.Binding as CxvVariableProperty;
+            return value != null ? CxsConverter.ValueToBoolean(value) == true
+                : variable != null && Owner.ResolvedCxsProvider.GetChildIds(Owner.ExpandDataPath(variable.DataPath)).Count > 0;
+        }
     }
 
     public class CxvGroupBoxPropertyData : CxvPropertyData<CxvGroupBoxProperty>

@@ -86,9 +86,9 @@ namespace ConSep.Tests
         public void ResultTabsAreAccessibleWhenTheirOutputsExist()
         {
             var page = Host.Open<MMConSep_Result_ViewModel>(Host.Block(
-                "@main.Output.B_PRES1=1.2", "@main.Output.X4.1=0.3", "@main.Output.ACT_STAGES2=18"));
+                "@main.Output.B_PRES1=1.2", "@main.Output.X4.1=0.3", "@main.Output.ACT_STAGES2=18", "@main.Output.STAGE_NO2.1=1"));
 
-            Assert.Equal(new[] { true, true, true, false, false },
+            Assert.Equal(new[] { true, true, true, true, false },
                 Enumerable.Range(0, 5).Select(tab => (bool)page.ResolveViewPropertyPath("tab" + tab + "_var.IsAccessible")));
         }
 
