@@ -111,6 +111,12 @@ namespace BelneLia.LanroVex.MMControls
             ResolvedCxsProvider.BatchSet(ExpandDataPath(path), attribute, null, value);
         }
 
+        // The ids of the rows under the node, as a grid and a tab find them.
+        internal IList<string> ExpandDataPathAndGetChildIds(string path)
+        {
+            return ResolvedCxsProvider.GetChildIds(ExpandDataPath(path));
+        }
+
         protected void OnPropertyChanged(string name)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));

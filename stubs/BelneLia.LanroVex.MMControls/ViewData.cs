@@ -99,7 +99,7 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         {
             get
             {
-                return Owner.ResolvedCxsProvider.GetChildIds(Owner.ExpandDataPath(Binding.IndexBasis.DataPath))
+                return Owner.ExpandDataPathAndGetChildIds(Binding.IndexBasis.DataPath)
                     .Select(id => Owner.CreateRow(Binding.ItemType, Binding.IndexBasis.Name, id)).ToList();
             }
         }
@@ -117,9 +117,12 @@ namespace BelneLia.AspenCxs.CxsViewModel.ViewData
         private bool IsTrue(string path)
         {
             object value = Owner.ResolveViewPropertyPath(path.TrimStart('@') + ".Value");
+            if (value != null)
+            {
+                return CxsConverter.ValueToBoolean(value) == true;
+            }
             var variable = Owner.Declarations.FirstOrDefault(declaration => declaration.Name == path.TrimStart('@'))?.Binding as CxvVariableProperty;
-            return value != null ? CxsConverter.ValueToBoolean(value) == true
-                : variable != null && Owner.ResolvedCxsProvider.GetChildIds(Owner.ExpandDataPath(variable.DataPath)).Count > 0;
+            return variable != null && Owner.ExpandDataPathAndGetChildIds(variable.DataPath).Count > 0;
         }
     }
 
