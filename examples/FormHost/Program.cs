@@ -39,6 +39,11 @@ var page = (MMTabPageViewModel)Activator.CreateInstance(viewModelType);
 page.Open(provider, Main, new UnityContainer().RegisterInstance(cxsCase));
 foreach (string entry in args.Skip(2))
 {
+    if (!entry.Contains('='))
+    {
+        Console.Error.WriteLine("no value in entry " + entry);
+        return 2;
+    }
     page.ResolveUpdateViewPropertyPath(entry.Substring(0, entry.IndexOf('=')), entry.Substring(entry.IndexOf('=') + 1));
 }
 

@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using BelneLia.AspenCxs;
 using BelneLia.LanroVex.MMForms.Blocks.ConSep;
 using Unity;
@@ -135,10 +137,14 @@ namespace ConSep.Tests
             var page = Host.Open<MMConSep_Input_Spec_ViewModel>(block, new UnityContainer().RegisterInstance(cxsCase));
 
             page.cmdInteractiveDesign_Comand.Execute(null);
+            page.cmdInteractiveDesign_Comand.Execute(null);
 
             Assert.Equal("YES", block.Get("@main.Input.INTERACT"));
-            Assert.Equal(1, cxsCase.RunCount);
+            Assert.Equal(2, cxsCase.RunCount);
             Assert.False(page.IsFormClosed);
+            // Clicked twice before the case's refresh event: the page waits for it once, not twice.
+            var handlers = (Delegate)typeof(CxsCase).GetField("Message", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cxsCase);
+            Assert.Single(handlers.GetInvocationList());
         }
     }
 }

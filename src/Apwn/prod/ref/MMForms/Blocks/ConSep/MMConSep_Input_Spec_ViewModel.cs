@@ -379,7 +379,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 if ((chkPG != null && (int)chkPG != 0)||(chkGood!=null&& (int)chkGood ==0))            
                 {
                     if(_cxsCase!=null)
-                    _cxsCase.Message += this.cxsCase_Message;
+                    {
+                        _cxsCase.Message -= this.cxsCase_Message;
+                        _cxsCase.Message += this.cxsCase_Message;
+                    }
                     this.Run();
                 }
                 else
@@ -480,7 +483,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 
                             break;
                         default:
-                            return;
+                            break;
                     }
                 }
             }
