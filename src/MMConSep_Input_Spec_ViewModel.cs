@@ -12,8 +12,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
     public class MMConSep_Input_Spec_ViewModel : MMTabPageViewModel
     {
         private const int m_nComp = 3;
-        private int[,] m_enabled = new int[3, 4]; //m_enabled[1,1] for each component, [2,1] for each Reflux/Boil ratio
-        private int[,] m_entered = new int[3, 4];
+        private int[,] m_enabled = new int[m_nComp, 4]; //m_enabled[1,1] for each component, [2,1] for each Reflux/Boil ratio
+        private int[,] m_entered = new int[m_nComp, 4];
         public static readonly CxvPropertyDeclaration frmDecanter_state_Property = CxvPropertyDeclaration.Register("frmDecanter_state", typeof(MMConSep_Input_Spec_ViewModel) ,  new CxvGroupBoxProperty {IsEnabledCondition = new CxvLogicalTest {DataPath ="@main.CC Nodes.CONFIG"} }  );
         public object frmDecanter_state
         {
@@ -376,7 +376,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 var chkPG = _cxsCase.InvokeAction("Top.appModelV8.Custom Actions", "InqPGC") as int?;
                 var chkGood = _cxsCase.InvokeAction("Top.appModelV8.Custom Actions", "GetGoodPDF_Flg") as int?;
 
-                if ((chkPG != null && (int)chkPG != 0)||(chkGood!=null&& (int)chkGood ==0))            
+                if ((chkPG != null && chkPG != 0)||(chkGood!=null&& chkGood ==0))            
                 {
                     if(_cxsCase!=null)
                     {
@@ -403,7 +403,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 {
                     _cxsCase.Message -= this.cxsCase_Message;
                     var chkGood = _cxsCase.InvokeAction("Top.appModelV8.Custom Actions", "GetGoodPDF_Flg") as int?;
-                    if (chkGood !=null&& (int)chkGood == 0)
+                    if (chkGood !=null&& chkGood == 0)
                     {
                         return;
                     }
@@ -516,7 +516,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                     {
                         if (entered_area[j] == 1)
                         {
-                            for (int i = 0; i < 3; i++)
+                            for (int i = 0; i < m_nComp; i++)
                             {
                                 if (m_entered[i, j] == 1)
                                 {
@@ -535,7 +535,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                     {
                         if (entered_area[j] > 0)
                         {
-                            for (int i = 0; i < 3; i++)
+                            for (int i = 0; i < m_nComp; i++)
                             {
                                 if (m_entered[i, j] == 1)
                                 {
@@ -550,7 +550,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                     {
                         if (entered_area[j] == 2)
                         {
-                            for (int i = 0; i < 3; i++)
+                            for (int i = 0; i < m_nComp; i++)
                             {
                                 if (m_entered[i, j] == 0)
                                 {
@@ -565,12 +565,12 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                     //used constraint of distillate composition
                     if (entered_area[0] == 1 && entered_area[1] == 1)
                     {
-                        for (int i = 0; i < 3; i++)
+                        for (int i = 0; i < m_nComp; i++)
                         {
                             if (m_entered[i, 0] == 1)
                             {
                                 //find i[0] as col number
-                                for (int j = 0; j < 3; j++)
+                                for (int j = 0; j < m_nComp; j++)
                                 {
                                     if (m_entered[j, 1] == 1)
                                     {
@@ -616,12 +616,12 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                         {
                             row = 3;
                         }
-                        for (int i = 0; i < 3; i++)
+                        for (int i = 0; i < m_nComp; i++)
                         {
                             if (m_entered[i, col] == 1)
                             {
                                 //find i as row number       
-                                for (int j = 0; j < 3; j++)
+                                for (int j = 0; j < m_nComp; j++)
                                 {
                                     if (m_entered[j, row] == 1)
                                     {
@@ -657,7 +657,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                     {
                         if (entered_area[j] == 2)
                         {
-                            for (int i = 0; i < 3; i++)
+                            for (int i = 0; i < m_nComp; i++)
                             {
                                 if (m_entered[i, j] == 0)
                                 {
@@ -673,12 +673,12 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                     if (entered_area[2] == 1 && entered_area[3] == 1)
                     {
 
-                        for (int i = 0; i < 3; i++)
+                        for (int i = 0; i < m_nComp; i++)
                         {
                             if (m_entered[i, 2] == 1)
                             {
                                 //find i[0] as col number
-                                for (int j = 0; j < 3; j++)
+                                for (int j = 0; j < m_nComp; j++)
                                 {
                                     if (m_entered[j, 3] == 1)
                                     {
@@ -696,7 +696,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 case 3:
                     for (int j = 0; j < 4; j++)
                     {
-                        for (int i = 0; i < 3; i++)
+                        for (int i = 0; i < m_nComp; i++)
                         {
                             if (m_entered[i, j] == 0)
                             {
@@ -715,7 +715,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
             int j = 0;
             for (int k = 0; k < 2; k++)
             {
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < m_nComp; i++)
                 {
                     if (m_enabled[i, k] == 0)
                     {
@@ -731,7 +731,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
             j = 0;
             for (int k = 2; k < 4; k++)
             {
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < m_nComp; i++)
                 {
                     if (m_enabled[i, k] == 0)
                     {
@@ -769,8 +769,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 if (pd.Name == "txtDistC1Mass_var1" && subPropertyName == "Value")
                 {
 
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC1Mass_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC1Mass_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 0] = 1;
                     }
@@ -782,8 +782,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistC2Mass_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC2Mass_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC2Mass_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 0] = 1;
                     }
@@ -795,8 +795,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistC3Mass_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC3Mass_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC3Mass_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 0] = 1;
                     }
@@ -810,8 +810,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotC1Mass_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC1Mass_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC1Mass_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 1] = 1;
                     }
@@ -823,8 +823,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotC2Mass_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC2Mass_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC2Mass_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 1] = 1;
                     }
@@ -836,8 +836,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotC3Mass_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC3Mass_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC3Mass_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 1] = 1;
                     }
@@ -849,8 +849,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "MMTextBox5_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox5_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox5_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 2] = 1;
                     }
@@ -862,8 +862,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "MMTextBox8_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox8_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox8_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 2] = 1;
                     }
@@ -875,8 +875,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "MMTextBox11_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox11_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox11_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 2] = 1;
                     }
@@ -888,8 +888,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "MMTextBox14_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox14_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox14_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 3] = 1;
                     }
@@ -901,8 +901,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "MMTextBox10_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox10_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox10_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 3] = 1;
                     }
@@ -915,8 +915,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 
                 else if (pd.Name == "MMTextBox6_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox6_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("MMTextBox6_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 3] = 1;
                     }
@@ -932,8 +932,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 if (pd.Name == "txtDistC1Mole_var1" && subPropertyName == "Value")
                 {
 
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC1Mole_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC1Mole_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 0] = 1;
                     }
@@ -945,8 +945,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistC2Mole_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC2Mole_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC2Mole_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 0] = 1;
                     }
@@ -958,8 +958,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistC3Mole_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC3Mole_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistC3Mole_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 0] = 1;
                     }
@@ -973,8 +973,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotC1Mole_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC1Mole_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC1Mole_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 1] = 1;
                     }
@@ -986,8 +986,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotC2Mole_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC2Mole_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC2Mole_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 1] = 1;
                     }
@@ -999,8 +999,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotC3Mole_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC3Mole_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotC3Mole_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 1] = 1;
                     }
@@ -1012,8 +1012,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistReco1_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistReco1_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistReco1_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 2] = 1;
                     }
@@ -1025,8 +1025,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistReco2_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistReco2_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistReco2_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[1, 2] = 1;
                     }
@@ -1038,8 +1038,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtDistReco3_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistReco3_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtDistReco3_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 2] = 1;
                     }
@@ -1051,8 +1051,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotReco1_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotReco1_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotReco1_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[0, 3] = 1;
                     }
@@ -1064,8 +1064,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotReco2_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotReco2_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotReco2_var1.Value"));
+                    if (value != null)
                 {
                         m_entered[1, 3] = 1;
                     }
@@ -1077,8 +1077,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
                 }
                 else if (pd.Name == "txtBotReco3_var1" && subPropertyName == "Value")
                 {
-                    double? distC1Mass = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotReco3_var1.Value"));
-                    if (distC1Mass != null)
+                    double? value = CxsConverter.ValueToDouble(this.ResolveViewPropertyPath("txtBotReco3_var1.Value"));
+                    if (value != null)
                     {
                         m_entered[2, 3] = 1;
                     }
