@@ -355,15 +355,15 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
 
         private void cmdInteractiveDesign_ComandExecute(object parameter)
         {
-            object types = this.ResolvedCxsProvider.BatchGet(this.ExpandDataPath("@main"), "type", null);
-            if (null != types && string.Compare((string)types, "ConSep", StringComparison.OrdinalIgnoreCase) != 0)
+            object blockType = this.ResolvedCxsProvider.BatchGet(this.ExpandDataPath("@main"), "type", null);
+            if (null != blockType && string.Compare((string)blockType, "ConSep", StringComparison.OrdinalIgnoreCase) != 0)
             {
                 this.CloseForm();
                 return;
             }
             string path = this.ExpandDataPath("@main") + ".Input.INTERACT";
-            bool? isExcuteInteractMode = CxsConverter.ValueToBoolean(this.ResolvedCxsProvider.BatchGet(path, "value", null)) ?? false;
-            if (isExcuteInteractMode != null)
+            bool? isExecuteInteractMode = CxsConverter.ValueToBoolean(this.ResolvedCxsProvider.BatchGet(path, "value", null)) ?? false;
+            if (isExecuteInteractMode != null)
             {
                 this.ResolvedCxsProvider.BatchSet(path, "value", null, "YES");
 

@@ -348,7 +348,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.ConSep
         #region Methods
         protected override void OnSubPropertyDataChanged(CxvPropertyDeclaration pd, string subPropertyName)
         {
-            // Handle update units in varialbe control
+            // Handle update units in variable control
 
             if (pd.Name == "MMLBUText1_var1" && subPropertyName == "Units")
             {
